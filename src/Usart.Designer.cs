@@ -113,6 +113,7 @@ namespace Serial
             this.textBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox.Size = new System.Drawing.Size(415, 362);
             this.textBox.TabIndex = 6;
+            this.textBox.TextChanged += new System.EventHandler(this.textbox_TextChanged);
             // 
             // TXtextBox
             // 
