@@ -19,13 +19,17 @@ namespace Serial
         private System.Timers.Timer t2 = new System.Timers.Timer(100);
 
         /// <summary>
+        /// 接收数据解码器(保留跨两次接收事件的多字节字符)
+        /// </summary>
+        private Decoder decoder = System.Text.Encoding.Default.GetDecoder();
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         public Usart()
         {
-            // The constructor turns off cross-thread checks after this call, so Port_DataReceived
-            // can append to textBox from the serial port's worker thread without marshalling
-            // through Invoke.
+            // The constructor turns off cross-thread checks after this call. Port_DataReceived
+            // still hands the received text to textBox's thread through BeginInvoke.
             InitializeComponent();
                    
             //关闭跨线程调用检查
@@ -102,21 +106,32 @@ namespace Serial
 
         private void Port_DataReceived(object sender, SerialDataReceivedEventArgs e)
         { 
-            // The count is taken once, so Read asks for exactly the bytes already buffered. Bytes
-            // that arrive later raise another DataReceived event.
-            int n = serialPort.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时间长，缓存不一致
+            try
+            {
+                // The count is taken once, so Read asks for exactly the bytes already buffered. Bytes
+                // that arrive later raise another DataReceived event.
+                int n = serialPort.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时间长，缓存不一致
 
-            byte[] buf = new byte[n];//声明一个临时数组存储当前来的串口数据
+                byte[] buf = new byte[n];//声明一个临时数组存储当前来的串口数据
 
 
           
-            serialPort.Read(buf, 0, n);//读取缓冲数据
+                serialPort.Read(buf, 0, n);//读取缓冲数据
 
             
-            // Received bytes are decoded with the system ANSI code page. Sent text uses gb2312
-            // instead, and the AT commands are sent as chars through the port's own Encoding.
-            string str = System.Text.Encoding.Default.GetString(buf);
-            textBox.AppendText(str);
+                // Received bytes are decoded with the system ANSI code page. Sent text uses gb2312
+                // instead, and the AT commands are sent as chars through the port's own Encoding.
+                // The decoder keeps a character cut between two events until its last byte comes.
+                char[] chars = new char[decoder.GetCharCount(buf, 0, n)];
+                decoder.GetChars(buf, 0, n, chars, 0);
+                string str = new string(chars);
+                textBox.BeginInvoke(new Action<string>(textBox.AppendText), str);
+            }
+            catch (Exception)
+            {
+                // The port was closed while this event was pending or running.
+                return;
+            }
         }
 
         /// <summary>
@@ -184,6 +199,7 @@ namespace Serial
                 }
                 catch (Exception)
                 {
+                    MessageBox.Show("串口关闭失败！", "提示");
                     return;
                 }
 
@@ -228,10 +244,15 @@ namespace Serial
                     }
                     catch
                     {
-                        // On any encode or write error the port is closed.
+                        // On any encode or write error the port is closed, and the controls
+                        // are set back as the close button sets them.
                         MessageBox.Show("发送数据过程中产生错误！！！");
                         serialPort.Close();                 
                         opencom.Enabled = true;
+                        opencom.Text = "打开串口";
+                        cbxbandrate.Enabled = true;
+                        comport.Enabled = true;
+                        btnsearchuart.Enabled = true;
                     }
                 }
             }

@@ -180,12 +180,20 @@ namespace Serial.Tests
         public void ReceivedDataIsAppendedToReceiveArea()
         {
             Open();
-            Find<TextBox>("textBox").Text = "AT?\r\n";
+            TextBox box = Find<TextBox>("textBox");
+            box.Text = "AT?\r\n";
+            int changedOn = 0;
+            box.TextChanged += delegate { changedOn = Thread.CurrentThread.ManagedThreadId; };
             module.Send("OK\r\n");
             Module.WaitFor(() => Port.BytesToRead == 4);
-            typeof(Usart).GetMethod("Port_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { Port, null });
-            Assert.Equal("AT?\r\nOK\r\n", Find<TextBox>("textBox").Text);
+            // The port raises DataReceived on a worker thread; the text must still change on this one.
+            Thread worker = new Thread(() => typeof(Usart).GetMethod("Port_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { Port, null }));
+            worker.Start();
+            worker.Join();
+            Module.WaitFor(() => { Application.DoEvents(); return changedOn != 0; });
+            Assert.Equal("AT?\r\nOK\r\n", box.Text);
+            Assert.Equal(Thread.CurrentThread.ManagedThreadId, changedOn);
         }
 
         [Fact]
