@@ -225,8 +225,6 @@ namespace Serial
         /// </summary>
         private void txdata_Click(object sender, EventArgs e)
         {
-            byte[] tx_data = new byte[1];
-
             if (serialPort.IsOpen) //串口已经打开
             {
                 // Empty text sends nothing. Any other text is encoded as gb2312 and written in one
