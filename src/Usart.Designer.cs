@@ -83,7 +83,7 @@ namespace Serial
             this.opencom.TabIndex = 0;
             this.opencom.Text = "打开串口";
             this.opencom.UseVisualStyleBackColor = true;
-            this.opencom.Click += new System.EventHandler(this.button1_Click);
+            this.opencom.Click += new System.EventHandler(this.opencom_Click);
             // 
             // comport
             // 
@@ -499,7 +499,7 @@ namespace Serial
             this.MaximizeBox = false;
             this.Name = "Usart";
             this.Text = "BLE-UART-CONFIG-20180425";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Usart_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

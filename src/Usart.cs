@@ -37,7 +37,7 @@ namespace Serial
          
       }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Usart_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             // Index 2 is "-4" in the cbxtxpower list.
@@ -144,7 +144,7 @@ namespace Serial
             else return true;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void opencom_Click(object sender, EventArgs e)
         {
             int[] bandrate=new int[9]{4800,9600,14400,19200,38400,56000,57600,115200,128000};
             // One button toggles the port. Its label shows which action the next click will take.
@@ -514,7 +514,7 @@ namespace Serial
             else
             {
                 string str = "AT+TXPWR=";
-                // cbxtxpower is a DropDownList, and Form1_Load gives it an index, so SelectedIndex
+                // cbxtxpower is a DropDownList, and Usart_Load gives it an index, so SelectedIndex
                 // is a valid item here. For example, "-4" gives "AT+TXPWR=-4\r\n".
                 str += this.cbxtxpower.Items[this.cbxtxpower.SelectedIndex].ToString();
                 str += "\r\n";
